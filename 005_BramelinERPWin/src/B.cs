@@ -1,0 +1,6 @@
+namespace AppCore
+{
+	internal class MarkerBase
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+namespace AppCore
+{
+    internal class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        {
+        }
+    }
+}
