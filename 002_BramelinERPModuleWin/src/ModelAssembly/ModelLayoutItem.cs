@@ -109,12 +109,12 @@ public class ModelLayoutItem : ModelNode, IModelLayoutItem, IModelLayoutItemBase
     }
     
     [Category("Appearance")]
-    public DevExpress.Utils.Locations CaptionLocation {
+    public DevExpress.Persistent.Base.Locations CaptionLocation {
         get {
-            return this.GetValue<DevExpress.Utils.Locations>("CaptionLocation");
+            return this.GetValue<DevExpress.Persistent.Base.Locations>("CaptionLocation");
         }
         set {
-            this.SetValue<DevExpress.Utils.Locations>("CaptionLocation", value);
+            this.SetValue<DevExpress.Persistent.Base.Locations>("CaptionLocation", value);
         }
     }
     
@@ -182,7 +182,7 @@ public class ModelLayoutItem : ModelNode, IModelLayoutItem, IModelLayoutItemBase
     public static object GetStaticVerticalAlignCalculator(ModelNode node) {
         return ((ModelLayoutItem)(node)).GetVerticalAlignCalculator();
     }
-    public DevExpress.Utils.Locations GetCaptionLocationCalculator() {
+    public DevExpress.Persistent.Base.Locations GetCaptionLocationCalculator() {
         return ModelLayoutElementWithCaptionOptionsLogic.Get_CaptionLocation(this);
     }
     public static object GetStaticCaptionLocationCalculator(ModelNode node) {
