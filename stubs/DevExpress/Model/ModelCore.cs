@@ -24,12 +24,14 @@ namespace DevExpress.ExpressApp.Model.Core {
 	public class ModelNodeInfo {
 		internal readonly ModelApplicationCreatorInfoBase CreatorInfo;
 		internal readonly Func<ModelNodeInfo, string, ModelNode> CreateNode;
+		internal readonly string KeyValueName;
 		internal readonly Dictionary<string, object> DefaultValues = new Dictionary<string, object>();
 		internal readonly Dictionary<string, Type> ChildTypes = new Dictionary<string, Type>();
 		internal readonly List<Type> ListChildTypes = new List<Type>();
-		internal ModelNodeInfo(ModelApplicationCreatorInfoBase creatorInfo, Func<ModelNodeInfo, string, ModelNode> createNode) {
+		internal ModelNodeInfo(ModelApplicationCreatorInfoBase creatorInfo, Func<ModelNodeInfo, string, ModelNode> createNode, string keyValueName) {
 			CreatorInfo = creatorInfo;
 			CreateNode = createNode;
+			KeyValueName = keyValueName;
 		}
 		public void AddValueInfo(string name, Type valueType, bool isLocalizable = false, bool isReadOnly = false, string persistentPath = "", string typeConverter = "") { }
 		public void AddDefaultValue(string name, object defaultValue) {
@@ -61,12 +63,13 @@ namespace DevExpress.ExpressApp.Model.Core {
 			NodeInfo = nodeInfo;
 			Id = id;
 		}
-		public ModelNodeInfo NodeInfo { get; }
+		internal ModelNodeInfo NodeInfo { get; }
 		public string Id { get; set; }
 		public ModelNode Parent { get; internal set; }
 		public IModelNode Root => Parent == null ? this : Parent.Root;
 		public IModelApplication Application => Root as IModelApplication;
 		public T GetValue<T>(string name) {
+			if(name == NodeInfo.KeyValueName) return (T)(object)Id;
 			if(values.TryGetValue(name, out object value) || NodeInfo.DefaultValues.TryGetValue(name, out value)) {
 				if(value is ModelValueDefaultCalculator calculator) value = calculator(this);
 				if(value is T result) return result;
@@ -74,7 +77,8 @@ namespace DevExpress.ExpressApp.Model.Core {
 			return default(T);
 		}
 		public void SetValue<T>(string name, T value) {
-			values[name] = value;
+			if(name == NodeInfo.KeyValueName) Id = (string)(object)value;
+			else values[name] = value;
 		}
 		public ModelNode this[string id] {
 			get {
@@ -105,7 +109,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 		readonly Dictionary<Type, ModelNodeInfo> nodeInfos = new Dictionary<Type, ModelNodeInfo>();
 		protected ModelApplicationCreatorInfoBase(ModelApplicationCreator applicationCreator) { }
 		public ModelNodeInfo AddNodeInfo(Func<ModelNodeInfo, string, ModelNode> createNode, Type nodeType, Type nodeInterface, ModelNodesGeneratorBase generator, string keyValueName) {
-			ModelNodeInfo info = new ModelNodeInfo(this, createNode);
+			ModelNodeInfo info = new ModelNodeInfo(this, createNode, keyValueName);
 			nodeInfos[nodeType] = nodeInfos[nodeInterface] = info;
 			return info;
 		}
