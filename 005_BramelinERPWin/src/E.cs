@@ -58,6 +58,7 @@ namespace AppCore
 		Read = 0,
 		Write = 1,
 		Append = 2,
+		None = -1,
 	}
 
 	[Flags]
@@ -103,6 +104,11 @@ namespace AppCore
 		CombinedGroupC  = 302182720,
 		CombinedGroupD  = 641728512,
 		CombinedGroupE  = 33685760,
+
+		Users = 1 << 0, Sessions = 1 << 1, TrialMinutes = 1 << 2, Activations = 1 << 3, Units = 1 << 4, Seats = 1 << 5, Copies = 1 << 6, Points = 1 << 7,
+		Offline = 1 << 8, Network = 1 << 9, Evaluation = 1 << 10, Sharing = 1 << 11, Roaming = 1 << 12, Export = 1 << 13, Features = 1 << 14,
+		Tier = 1 << 15, Duration = 1 << 16, Expiry = 1 << 17, Local = 1 << 18, Hardware = 1 << 19, Assembly = 1 << 20, AssemblyBinding = 1 << 21,
+		Version = 1 << 22, Reset = 1 << 23, Transfer = 1 << 24, Signed = 1 << 25, Quantity = 1 << 26, Data = 1 << 27,
 	}
 
 	internal enum SelectionOption : int
@@ -119,6 +125,7 @@ namespace AppCore
 		Bit3 = 8,
 		Bit4 = 16,
 		Bit5 = 32,
+		Upgrade = Bit0, Sync = Bit1, LastCheck = Bit2, Override = Bit3, Token = Bit4,
 	}
 
 	[Flags]
@@ -137,11 +144,13 @@ namespace AppCore
 		AllLow = Flag1 | Flag2 | Flag4 | Flag8 | Flag16 |
 			 Flag32 |
 			 Flag64,
+		All = ~0,
 	}
 
 	internal enum ExtendedFlags : int
 	{
 		Flag0 = 0,
+		None = Flag0,
 		Flag1 = (1 << 0),
 		Flag2 = 2,
 		Flag4 = 4,
@@ -181,7 +190,8 @@ namespace AppCore
 		Tier1 = 1,
 		Tier2 = 2,
 		Tier3 = 3,
-		Tier4 = 4
+		Tier4 = 4,
+		ProductKey = Tier0, ActivationKey = Tier1, SecondaryKey = Tier2, AccessKey = Tier3, Win = Tier4,
 	};
 
 	[Flags]
@@ -243,6 +253,7 @@ namespace AppCore
 		Level2 = 2,
 		Level4 = 4,
 		Level8 = 8,
+		Standard = Level2, Professional = Level4, Enterprise = Level8,
 	}
 
 	internal delegate void ValueChangedHandler(object sender, ValueChangedEventArgs e);

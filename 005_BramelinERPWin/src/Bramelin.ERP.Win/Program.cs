@@ -34,7 +34,7 @@ namespace Bramelin.ERP.Win
                 throw new Exception("License could not be loaded");
             }
 
-            if (lm.Source != LicenseStatus.Valid)
+            if (lm.Source != ValueFlags.None)
                 MessageBox.Show("License validation failed");
         }
         public static void Start()

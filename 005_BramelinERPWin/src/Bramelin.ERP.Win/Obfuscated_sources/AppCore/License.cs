@@ -49,7 +49,7 @@ namespace AppCore {
 			if (type == ServiceTier.ActivationKey) {
 				this.ActivationKey = key;
 			}
-			if (type == ServiceTier.SecondaryKey) {
+			if (type == ServiceTier.SecondaryKey || type == ServiceTier.Win) {
 				this.SecondaryKey = key;
 			}
 			if (type == ServiceTier.AccessKey) {
@@ -103,7 +103,7 @@ namespace AppCore {
 		internal int quantityValue = 0;
 		ManualResetEvent stopEvent = null;
 		Thread workerThread = null;
-		ResultKind lastResult = null;
+		ResultKind? lastResult = null;
 
 		DateTime lastCheckValue;
 		bool isChecking;

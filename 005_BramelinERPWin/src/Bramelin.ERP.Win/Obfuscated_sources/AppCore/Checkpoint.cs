@@ -1,0 +1,7 @@
+using System;
+
+namespace AppCore {
+	internal class Checkpoint {
+		internal DateTime Time = DateTime.Now;
+	}
+}
