@@ -1,0 +1,9 @@
+namespace Bramelin.Configuration
+{
+    using System.Configuration;
+
+    public static class AppSettings
+    {
+        public static string ActiveConnectionStringNameStringName => ConfigurationManager.AppSettings["ActiveConnectionStringName"];
+    }
+}
