@@ -8,7 +8,6 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
 	using System.Collections.Generic;
 	using DevExpress.Xpo;
 	using DevExpress.Xpo.Helpers;
-	using DevExpress.ExpressApp.DC.Xpo;
 	public class ProductPhoto : DCBaseObject, Bramelin.Assets.Module.IProductPhoto, IPersistentInterface<Bramelin.Assets.Module.IProductPhoto>, IPersistentInterfaceData<Bramelin.Assets.Module.IProductPhoto>, Bramelin.DC.Common.IRecordStatus, IPersistentInterface<Bramelin.DC.Common.IRecordStatus>, DevExpress.ExpressApp.DC.ClassGeneration.IPropertyChangeNotificationReceiver {
 		#region IRecordStatus implementation
 		[Aggregated()]
@@ -679,7 +678,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
 			Oid = instance.Oid;
 		}
 		public override Bramelin.DC.Common.IRecordStatus Instance { 
-			get { return _Instance; }
+			get { return _Instance as Bramelin.DC.Common.IRecordStatus; }
 		}
 	}
 	[MapInheritance(MapInheritanceType.ParentTable)]
@@ -747,7 +746,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
 			Oid = instance.Oid;
 		}
 		public override Bramelin.DC.Common.IRecordStatus Instance { 
-			get { return _Instance; }
+			get { return _Instance as Bramelin.DC.Common.IRecordStatus; }
 		}
 	}
 }

@@ -10,7 +10,6 @@ using DevExpress.Persistent.Base;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.Metadata;
-using DevExpress.Xpo.Metadata.Helpers;
 
 namespace DevExpress.ExpressApp.DC.GeneratedClasses {
     public class Asset : DCBaseObject, global::Bramelin.Assets.Module.IAsset, IPersistentInterface<global::Bramelin.Assets.Module.IAsset>, IPersistentInterfaceData<global::Bramelin.Assets.Module.IAsset>, global::Bramelin.DC.Common.INotesLog, IPersistentInterface<global::Bramelin.DC.Common.INotesLog>, global::Bramelin.DC.Common.IHasAttachments, IPersistentInterface<global::Bramelin.DC.Common.IHasAttachments>, global::Bramelin.DC.Common.IRecordStatus, IPersistentInterface<global::Bramelin.DC.Common.IRecordStatus>, IPropertyChangeNotificationReceiver {

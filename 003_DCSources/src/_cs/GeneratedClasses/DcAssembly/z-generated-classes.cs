@@ -1,16 +1,10 @@
 using DevExpress.Data.Filtering;
 using DevExpress.Persistent.Base;
-using DevExpress.Persistent.BaseImpl;
 using DevExpress.Xpo;
 
-using Bramelin.Common;
 using Bramelin.DC;
 using Bramelin.DC.Common;
-using Bramelin.ZUtils;
 
-using SelraTec.Common;
-using SelraTec.Repository;
-using SelraTec.Repository.Shared;
 
 namespace DevExpress.ExpressApp.DC.GeneratedClasses
 {

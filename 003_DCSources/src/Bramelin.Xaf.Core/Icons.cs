@@ -1,0 +1,6 @@
+namespace Bramelin.Xaf.Core {
+	public class Icon {
+	}
+	public class FlagIcon {
+	}
+}
