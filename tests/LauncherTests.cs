@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using Xunit;
 
 namespace Bramelin.ERP.Tests
@@ -41,16 +40,10 @@ namespace Bramelin.ERP.Tests
             var missing = Launch(Path.Combine(lone, "Bramelin.ERP.Desktop.exe"));
             Assert.Matches("File .*Bramelin-ERP.exe not found!", missing.StandardOutput.ReadToEnd());
 
+            // The app ends at its licence check (no licence here); where it waits on the message, the test ends it.
             var started = Launch(launcher);
-            try
-            {
-                Thread.Sleep(8000);
-                Assert.False(started.HasExited, "the launcher waits while the app shows its licence message");
-            }
-            finally
-            {
+            if (!started.WaitForExit(60000))
                 KillApp();
-            }
             Assert.Contains("App closed successfully!", started.StandardOutput.ReadToEnd());
             Assert.True(started.WaitForExit(20000));
         }

@@ -1,5 +1,11 @@
 // Stand-in for DevExpress XAF (not the real framework): the application, its template customisation and database check.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using DevExpress.ExpressApp.Model;
+using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.Updating;
 
@@ -9,17 +15,31 @@ namespace DevExpress.ExpressApp {
 		public SecurityStrategy Security { get; set; }
 		public event EventHandler<CustomizeTemplateEventArgs> CustomizeTemplate;
 		public event EventHandler<DatabaseVersionMismatchEventArgs> DatabaseVersionMismatch;
+		public IModelApplication Model { get; private set; }
+		public IObjectSpaceProvider ObjectSpaceProvider { get; private set; }
+		// The program's assemblies (beside it) that are built on this host: its model and its persistent classes.
+		internal static IEnumerable<Assembly> ApplicationAssemblies {
+			get {
+				return Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll")
+					.Select(file => Assembly.Load(AssemblyName.GetAssemblyName(file)))
+					.Where(a => a.GetReferencedAssemblies().Any(n => n.Name == typeof(XafApplication).Assembly.GetName().Name));
+			}
+		}
 		public void Setup() {
-			// Application model: built here from the program's ModelApplicationCreatorInfo (joined with the model stand-in).
-			IObjectSpaceProvider objectSpaceProvider = CreateDefaultObjectSpaceProvider();
-			if(!objectSpaceProvider.SchemaExists()) {
-				var args = new DatabaseVersionMismatchEventArgs(new DatabaseUpdater(objectSpaceProvider));
+			Type creatorInfo = ApplicationAssemblies.SelectMany(a => a.GetTypes()).FirstOrDefault(t => !t.IsAbstract && typeof(ModelApplicationCreatorInfoBase).IsAssignableFrom(t));
+			Model = (IModelApplication)ModelApplicationCreator.CreateModelApplication(creatorInfo);
+			ObjectSpaceProvider = CreateDefaultObjectSpaceProvider();
+			if(!ObjectSpaceProvider.SchemaExists()) {
+				var args = new DatabaseVersionMismatchEventArgs(new DatabaseUpdater(ObjectSpaceProvider));
 				DatabaseVersionMismatch?.Invoke(this, args);
 				if(!args.Handled)
 					throw new InvalidOperationException("The database schema is missing.");
 			}
 		}
 		protected abstract IObjectSpaceProvider CreateDefaultObjectSpaceProvider();
+		public IObjectSpace CreateObjectSpace() {
+			return ObjectSpaceProvider.CreateObjectSpace();
+		}
 		public virtual void StopSplash() {
 		}
 		protected void OnCustomizeTemplate(object template, TemplateContext context) {
