@@ -1,4 +1,7 @@
 using System;
+using System.Configuration;
+using Bramelin.Configuration;
+using Bramelin.ERP.Win;
 using System.IO;
 using DevExpress.ExpressApp.DC.GeneratedClasses;
 using DevExpress.ExpressApp.Xpo;
@@ -10,7 +13,15 @@ using DcVersion = DevExpress.ExpressApp.DC.GeneratedClasses.Version;
 using DrawingColor = System.Drawing.Color;
 
 public class BusinessObjectTests {
-	static XPObjectSpace NewObjectSpace() => new XPObjectSpace(new Session());
+	// Objects are created in the object space of the application, set up as Program.Start does after V().
+	static readonly ERPWindowsFormsApplication Application = SetUp();
+	static ERPWindowsFormsApplication SetUp() {
+		var application = new ERPWindowsFormsApplication { AutoUpdateDatabase = true };
+		application.ConnectionString = ConfigurationManager.ConnectionStrings[AppSettings.ActiveConnectionStringNameStringName].ConnectionString;
+		application.Setup();
+		return application;
+	}
+	static XPObjectSpace NewObjectSpace() => (XPObjectSpace)Application.CreateObjectSpace();
 
 	[Fact]
 	public void Task_GetsDefaults_CompletesAndLinksRelatedTasks() {
