@@ -23,9 +23,9 @@ public class AppTests {
 	}
 
 	// Program.Start after V(); the main window closes as soon as it is shown.
-	static App Start(string connectionString, out RibbonForm mainForm) {
+	static App Start(string connectionString, out RibbonForm mainForm, string autoUpdateDatabase = null) {
 		InitTracing();
-		var app = new App { AutoUpdateDatabase = bool.Parse(ConfigurationManager.AppSettings["AutoUpdateDatabase"] ?? "false") };
+		var app = new App { AutoUpdateDatabase = bool.Parse(autoUpdateDatabase ?? ConfigurationManager.AppSettings["AutoUpdateDatabase"] ?? "false") };
 		new WinAppExtra().AttachToWinApplication(app);
 		app.GetSecurityStrategy().RegisterXPOAdapterProviders();
 		app.ConnectionString = connectionString ?? ConfigurationManager.ConnectionStrings[AppSettings.ActiveConnectionStringNameStringName]?.ConnectionString;
@@ -57,11 +57,15 @@ public class AppTests {
 		Assert.Equal(new System.Windows.Forms.Padding(15, 15, 27, 27), ribbon.EmptyAreaImageOptions.ImagePadding);
 	}
 
-	[Fact]
-	public void SetupFailureIsShownAndLogged() {
-		App app = Start("XpoProvider=MySqlV8;server=127.0.0.1;port=1;user id=bramelin;password=bramelin;database=bramelin_erp;", out RibbonForm form);
+	// An unreachable database; a database without the schema while AutoUpdateDatabase is false.
+	[Theory]
+	[InlineData("port=1;database=bramelin_erp", null, "")]
+	[InlineData("database=information_schema", "false", "AutoUpdateDatabase")]
+	public void SetupFailureIsShownAndLogged(string database, string autoUpdateDatabase, string expected) {
+		App app = Start("XpoProvider=MySqlV8;server=127.0.0.1;user id=bramelin;password=bramelin;" + database, out RibbonForm form, autoUpdateDatabase);
 		Assert.Null(form);
 		Assert.False(string.IsNullOrEmpty(app.Message));
+		Assert.Contains(expected, app.Message);
 		Assert.Contains(app.Message, File.ReadAllText(Tracing.LogName + ".log"));
 	}
 
