@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using Bramelin.Configuration;
 using Bramelin.ERP.Win;
 using System.IO;
 using DevExpress.ExpressApp.DC.GeneratedClasses;
@@ -14,13 +12,7 @@ using DrawingColor = System.Drawing.Color;
 
 public class BusinessObjectTests {
 	// Objects are created in the object space of the application, set up as Program.Start does after V().
-	static readonly ERPWindowsFormsApplication Application = SetUp();
-	static ERPWindowsFormsApplication SetUp() {
-		var application = new ERPWindowsFormsApplication { AutoUpdateDatabase = true };
-		application.ConnectionString = ConfigurationManager.ConnectionStrings[AppSettings.ActiveConnectionStringNameStringName].ConnectionString;
-		application.Setup();
-		return application;
-	}
+	static readonly ERPWindowsFormsApplication Application = ProgramSteps.SetUp();
 	static XPObjectSpace NewObjectSpace() => (XPObjectSpace)Application.CreateObjectSpace();
 
 	[Fact]

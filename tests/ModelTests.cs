@@ -5,8 +5,8 @@ using DevExpress.ExpressApp.Validation;
 using Xunit;
 
 public class ModelTests {
-	// What XafApplication.Setup does with the program's model assembly.
-	static ModelApplication CreateModel() => (ModelApplication)ModelApplicationCreator.CreateModelApplication(typeof(ModelApplicationCreatorInfo));
+	// The model that the application's Setup builds from the program's ModelApplicationCreatorInfo.
+	static ModelApplication CreateModel() => (ModelApplication)ProgramSteps.SetUp().Model;
 	static T AddView<T>(ModelApplication app, string id) where T : IModelNode => ((ModelNode)app.Views).AddNode<T>(id);
 	static IModelValidationDefaultErrorMessageTemplatesExtender Templates(IModelNode app) =>
 		(IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)app).Validation.ErrorMessageTemplates;
