@@ -18,20 +18,19 @@ namespace DevExpress.ExpressApp {
 namespace DevExpress.ExpressApp.Xpo {
     public class XPObjectSpaceProvider : IObjectSpaceProvider {
         readonly string connectionString;
+        readonly DBTable[] tables;
         public XPObjectSpaceProvider(string connectionString) {
             this.connectionString = connectionString;
+            tables = PersistentClasses.Get(XafApplication.ApplicationAssemblies.ToArray()).Select(ToTable).ToArray();
         }
         public bool SchemaExists() {
-            return XpoDefault.GetConnectionProvider(connectionString, AutoCreateOption.None).UpdateSchema(false, Tables);
+            return XpoDefault.GetConnectionProvider(connectionString, AutoCreateOption.None).UpdateSchema(false, tables);
         }
         public void UpdateSchema() {
-            XpoDefault.GetConnectionProvider(connectionString, AutoCreateOption.DatabaseAndSchema).UpdateSchema(false, Tables);
+            XpoDefault.GetConnectionProvider(connectionString, AutoCreateOption.DatabaseAndSchema).UpdateSchema(false, tables);
         }
         public IObjectSpace CreateObjectSpace() {
             return new XPObjectSpace(new Session());
-        }
-        static DBTable[] Tables {
-            get { return PersistentClasses.Get(XafApplication.ApplicationAssemblies.ToArray()).Select(ToTable).ToArray(); }
         }
         static DBTable ToTable(PersistentClass persistentClass) {
             var table = new DBTable(persistentClass.Type.Name);
